@@ -1,0 +1,129 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using System.Collections; 
+
+public class GameManager : Singleton<GameManager>
+{
+	
+     public string SimdikiLevelismi;
+     public string SonrakiLevelismi;
+
+   
+   public int currentHealth;                   
+	public int startingHealth = 20; 
+	
+    public bool GameOver;
+    public bool GameWin;
+    public GameObject _Gameover;
+    public GameObject _GameWin;
+    public GameObject _PauseScreen;
+	
+	public EnemyManager _managerenemy;
+	public HandManager _handmanager;
+    private Text _MonuHealth;
+     public GameObject FirePivot;
+
+    public AudioClip _eksilme;
+    public bool reklamzamani;
+    public bool reklamgosterildi;
+    public  float DusmanHizi;
+
+	
+	 
+
+    void Start ()
+    {  
+	_MonuHealth = GameObject.Find("MonumentHealth").GetComponent<Text>();
+	GameOver = false;
+	currentHealth = startingHealth;
+    }
+
+     IEnumerator Eksihealth()
+    {
+       
+         yield return new WaitForSeconds(0.2f);
+         currentHealth --;
+         AudioClip[] clips = new AudioClip[]{ _eksilme};
+            SoundManager2.instance2.RandomizeSfx(clips);
+    }
+
+    void OnTriggerEnter2D(Collider2D other)
+    {
+        if (other.gameObject.tag == "Enemy")
+        {
+         StartCoroutine( Eksihealth());
+         
+        }
+
+        
+    }
+
+
+   
+
+    
+
+    void Update ()
+    {
+        _MonuHealth.text = currentHealth.ToString();
+        if (currentHealth <= 0 )
+        {
+        GameOver = true;
+        }
+     if (GameOver)
+        {
+            _Gameover.SetActive(true);
+            
+        }
+     if (!GameOver)
+     {
+         _Gameover.SetActive(false);
+		
+     }
+     if (_managerenemy.WaveNumber == 11 || _handmanager.WaveNumber ==11)
+     {
+     _GameWin.SetActive (true);
+     
+
+	 GameWin = true;
+	 PlayerPrefs.SetInt(SimdikiLevelismi +"Done",1);
+	if (currentHealth == 20)
+	{
+	 Achivements.WithOutDamage = PlayerPrefs.GetInt("ekWithOutDamage");
+     Achivements.WithOutDamage ++;
+     PlayerPrefs.SetInt("ekWithOutDamage", Achivements.WithOutDamage);
+     if (PlayerPrefs.GetInt("ekWithOutDamage") >= 1 && PlayerPrefs.GetInt("ekWithOutDamageBool") == 0)
+        {
+            PlayerPrefs.SetInt("ekWithOutDamageBool", 1);
+            Singleton<UnlockAchievGPS>.Instance.UnlockAchievement("ACHIEVEMENT_ID_WITHOUT_DAMAGE");
+            int paraekleme = 50 + PlayerPrefs.GetInt("TotalParamiz");
+                PlayerPrefs.SetInt("TotalParamiz", paraekleme);
+                int paraekleme2 = 50 + PlayerPrefs.GetInt("EkTotalParamiz");
+                PlayerPrefs.SetInt("EkTotalParamiz", paraekleme2);
+        }
+	}
+     }
+     else
+     {
+         _GameWin.SetActive (false);
+        
+     }
+     
+     
+     float monniki = currentHealth * 0.1f;
+     FirePivot.transform.localScale = new Vector3 (monniki,monniki,monniki);
+     
+    }
+
+    public void Pause()
+    {
+        _PauseScreen.SetActive(true);
+        Time.timeScale = 0;
+    }
+     public void Continue()
+    {
+        _PauseScreen.SetActive(false);
+        Time.timeScale = 1;
+    }
+}
