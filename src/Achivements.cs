@@ -71,7 +71,7 @@ public class Achivements : MonoBehaviour
                 Check6.SetActive(true);
             }
            
-           if (PlayerPrefs.GetInt("TotalParamizBool") == 1)
+           if (PlayerPrefs.GetInt("EkTotalParamizBool") == 1)
            {
                 Check7.SetActive(true);
             }

@@ -2,6 +2,7 @@ using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using System.Collections; 
+using UnityEngine.Advertisements;
 
 public class GameManager : Singleton<GameManager>
 {
@@ -66,6 +67,11 @@ public class GameManager : Singleton<GameManager>
 
     void Update ()
     {
+        // EnemyManager holds wave 5 with reklamzamani until the ad has been shown once.
+        if (reklamzamani && !reklamgosterildi)
+        {
+            Advertisement.Show("video", new ShowOptions { resultCallback = result => { reklamgosterildi = true; reklamzamani = false; } });
+        }
         _MonuHealth.text = currentHealth.ToString();
         if (currentHealth <= 0 )
         {

@@ -172,7 +172,7 @@ public class ShopManager : MonoBehaviour
 
     public void BuyBasicBullet()
     {
-        Statics.Paramiz = Statics.Paramiz + BasicBulletPrice;
+        Statics.Paramiz = Statics.Paramiz - BasicBulletPrice;
         Statics.ExBasicBullet += BirimBasicBullet;
         PlayerPrefs.SetInt("exBasicBullet", Statics.ExBasicBullet);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -188,7 +188,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyGudumluBullet()
     {
-        Statics.Paramiz = Statics.Paramiz + GudumBulletPrice;
+        Statics.Paramiz = Statics.Paramiz - GudumBulletPrice;
         Statics.ExGudumBullet += BirimGudumBullet;
         PlayerPrefs.SetInt("exGudumBullet", Statics.ExGudumBullet);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -204,7 +204,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyEggBullet()
     {
-        Statics.Paramiz = Statics.Paramiz + EggBulletPrice;
+        Statics.Paramiz = Statics.Paramiz - EggBulletPrice;
         Statics.ExEggBullet += BirimEggBullet;
         PlayerPrefs.SetInt("exEggBullet", Statics.ExEggBullet);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -220,7 +220,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyLawaBullet()
     {
-        Statics.Paramiz = Statics.Paramiz + LawaBulletPrice;
+        Statics.Paramiz = Statics.Paramiz - LawaBulletPrice;
         Statics.ExLawaBullet += BirimLawaBullet;
         PlayerPrefs.SetInt("exLawaBullet", Statics.ExLawaBullet);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -236,7 +236,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyTowerHealth()
     {
-        Statics.Paramiz = Statics.Paramiz + TowerHealthPrice;
+        Statics.Paramiz = Statics.Paramiz - TowerHealthPrice;
         Statics.ExTowerHealth += BirimTowerHealth;
         PlayerPrefs.SetInt("exTowerHealth", Statics.ExTowerHealth);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -252,7 +252,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyBarricadeHealth()
     {
-        Statics.Paramiz = Statics.Paramiz + BarricadeHealthPrice;
+        Statics.Paramiz = Statics.Paramiz - BarricadeHealthPrice;
         Statics.ExBarricadeHealth += BirimBarricadeHealth;
         PlayerPrefs.SetInt("exBarricadeHealth", Statics.ExBarricadeHealth);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -268,7 +268,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyBulletPower()
     {
-        Statics.Paramiz = Statics.Paramiz + BulletPowerPrice;
+        Statics.Paramiz = Statics.Paramiz - BulletPowerPrice;
         Statics.ExBulletPower += BirimBulletPower;
         PlayerPrefs.SetInt("exBulletPower", Statics.ExBulletPower);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -284,7 +284,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyCHhealth()
     {
-        Statics.Paramiz = Statics.Paramiz + CharacterHealthPrice;
+        Statics.Paramiz = Statics.Paramiz - CharacterHealthPrice;
         Statics.ExCharacterHealth += BirimCharacterHealth;
         PlayerPrefs.SetInt("exCharacterHealth", Statics.ExCharacterHealth);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -300,7 +300,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyCHspeed()
     {
-        Statics.Paramiz = Statics.Paramiz + CharacterSpeedPrice;
+        Statics.Paramiz = Statics.Paramiz - CharacterSpeedPrice;
         Statics.ExCharacterSpeed += BirimCharacterSpeed;
         PlayerPrefs.SetInt("exCharacterSpeed", Statics.ExCharacterSpeed);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -317,7 +317,7 @@ public class ShopManager : MonoBehaviour
 
     public void BuyPompaliBullet()
     {
-        Statics.Paramiz = Statics.Paramiz + PompaliPrice;
+        Statics.Paramiz = Statics.Paramiz - PompaliPrice;
         Statics.ExPompali += BirimPompali;
         PlayerPrefs.SetInt("exPompali", Statics.ExPompali);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -333,7 +333,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyElektrikli()
     {
-        Statics.Paramiz = Statics.Paramiz + ElektrikliPrice;
+        Statics.Paramiz = Statics.Paramiz - ElektrikliPrice;
         Statics.ExElektrikli += BirimElektrikli;
         PlayerPrefs.SetInt("exElektrikli", Statics.ExElektrikli);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -349,7 +349,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyLightMini()
     {
-        Statics.Paramiz = Statics.Paramiz + LightMiniPrice;
+        Statics.Paramiz = Statics.Paramiz - LightMiniPrice;
         Statics.ExLightMini += BirimLightMini;
         PlayerPrefs.SetInt("exLightMini", Statics.ExLightMini);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -365,7 +365,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyLightBomber()
     {
-        Statics.Paramiz = Statics.Paramiz + LightBomberPrice;
+        Statics.Paramiz = Statics.Paramiz - LightBomberPrice;
         Statics.ExLightBomber += BirimLightBomber;
         PlayerPrefs.SetInt("exLightBomber", Statics.ExLightBomber);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
@@ -381,7 +381,7 @@ public class ShopManager : MonoBehaviour
     }
     public void BuyMonsterTower()
     {
-        Statics.Paramiz = Statics.Paramiz + MonsterTowerPrice;
+        Statics.Paramiz = Statics.Paramiz - MonsterTowerPrice;
         Statics.ExMonsterTower += BirimMonsterTower;
         PlayerPrefs.SetInt("exMonsterTower", Statics.ExMonsterTower);
         PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);

@@ -14,7 +14,7 @@ using UnityEngine.Purchasing;
  
 
  
-public class UIManager : MonoBehaviour
+public class UIManager : MonoBehaviour, IStoreListener
 {
 
     
@@ -30,6 +30,7 @@ public class UIManager : MonoBehaviour
     public Text shoptext;
     public Text achivementtext;
     public GameObject OylamaSayfasi;
+    IStoreController store;
  
 
 
@@ -43,7 +44,7 @@ public class UIManager : MonoBehaviour
        upgradetext.text = Lang.Get.Upgrade;
        shoptext.text = Lang.Get.Shop;
        achivementtext.text = Lang.Get.Achivement;
-       
+       UnityPurchasing.Initialize(this, ConfigurationBuilder.Instance(StandardPurchasingModule.Instance()).AddProduct("remove_ads", ProductType.NonConsumable));
     }
 
     // Update is called once per frame
@@ -73,6 +74,13 @@ public class UIManager : MonoBehaviour
             BiziOyla.Instance.ResetNextOylaTime();
             PlayerPrefs.SetInt("ilkkezoyunda",1);
         }
+        // Raised by BiziOyla once the rate timer is due; on the very first frame the timer has only
+        // just been started above, so the page waits until the reminder is really due.
+        if (BiziOyla.Instance.Oylama && BiziOyla.Instance.CanOylaNow())
+        {
+            OylamaSayfasi.SetActive(true);
+        }
+        BiziOyla.Instance.Oylama = false;
     }
 
     public void GrabDailyReward()
@@ -108,6 +116,17 @@ public class UIManager : MonoBehaviour
    
     public  void PurchaseRemoveAds()
     {
-      
+        store.InitiatePurchase("remove_ads");
+    }
+
+    public void OnInitialized(IStoreController controller, IExtensionProvider extensions) { store = controller; }
+    public void OnInitializeFailed(InitializationFailureReason error) { }
+    public void OnPurchaseFailed(Product product, PurchaseFailureReason reason) { }
+
+    // A paid remove-ads purchase stores the ad-fee flag that EnemyManager and HandManager read.
+    public PurchaseProcessingResult ProcessPurchase(PurchaseEventArgs e)
+    {
+        PlayerPrefs.SetInt("ReklamUcretleriAlinmistir", 1);
+        return PurchaseProcessingResult.Complete;
     }
 }
