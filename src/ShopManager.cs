@@ -165,6 +165,7 @@ public class ShopManager : MonoBehaviour
             Singleton<UnlockAchievGPS>.Instance.UnlockAchievement("ACHIEVEMENT_ID_PLACEHOLDER");
             var master = 5 + PlayerPrefs.GetInt("TotalParamiz");
             PlayerPrefs.SetInt("TotalParamiz", master);
+            Statics.Paramiz = master;
             var ek = 5 + PlayerPrefs.GetInt("EkTotalParamiz");
             PlayerPrefs.SetInt("EkTotalParamiz", ek);
         }
