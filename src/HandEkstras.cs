@@ -20,6 +20,8 @@ public class HandEkstras : MonoBehaviour
     public void Reklamizlendi() {
         Singleton<GameManager>.Instance.GameOver =false;
         Singleton<GameManager>.Instance.currentHealth = Singleton<GameManager>.Instance.startingHealth;
+        Singleton<HandGameManager>.Instance.GameOver = false;
+        Singleton<HandGameManager>.Instance.currentHealth = Singleton<HandGameManager>.Instance.startingHealth;
         _player.currentHealth = _player.startingHealth;
         _player.isDead = false;
         _enemies.OverdanSonra();

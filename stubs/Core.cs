@@ -124,7 +124,6 @@ namespace UnityEngine
         internal bool awoken, started;
 
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
-        public void StopAllCoroutines() => Engine.StopCoroutines(this);
     }
 
     public sealed class WaitForSeconds
@@ -145,7 +144,6 @@ namespace UnityEngine
 
         public Quaternion localRotation { get => localRot; set => localRot = value.Normalized(); }
         public Transform parent { get => parentT; set => SetParent(value, true); }
-        public int childCount => children.Count;
         public Transform GetChild(int i) => children[i];
 
         public void SetParent(Transform p, bool worldPositionStays = true)

@@ -175,8 +175,6 @@ namespace UnityEngine
             return co;
         }
 
-        internal static void StopCoroutines(MonoBehaviour owner) => coroutines.RemoveAll(c => c.owner == owner);
-
         /// <summary>Runs a coroutine to its next yield; false when it has ended.</summary>
         static bool Advance(Coroutine co)
         {
