@@ -68,6 +68,7 @@ namespace GooglePlayGames
 
 namespace GooglePlayGames.BasicApi
 {
+    // Hosgeldin imports this namespace and uses none of its members.
     public enum DataSource { ReadCacheOrNetwork, ReadNetworkOnly }
 }
 
