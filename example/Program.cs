@@ -58,6 +58,7 @@ static class Program
             case "inspect":
                 var k = Find(a[1]);
                 foreach (var f in k.GetType().GetFields()) Console.WriteLine(f.Name + " = " + Show(f.GetValue(k)));
+                Console.WriteLine("position = " + k.transform.position);
                 break;
             case "prefs":
                 foreach (var p in PlayerPrefs.All) Console.WriteLine(p.Key + " = " + p.Value);
