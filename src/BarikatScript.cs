@@ -36,7 +36,6 @@ public class BarikatScript : MonoBehaviour
         if (takedamage)
         {
             TakeDamage();
-            StartCoroutine(DamageFiXER());
         }
     }
     private void FixedUpdate()

@@ -98,7 +98,7 @@ public class EnemyChefBossAi : MonoBehaviour {
             Death ();
             OlumParticles.SetActive(true);
             _anim.SetBool("Gidis", true);
-            PlayerPrefs.SetInt("EkChefDeath", 1);
+            PlayerPrefs.SetInt("EkChefDeath", Achivements.ChefDeath);
         }
     }
     

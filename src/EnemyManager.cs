@@ -107,6 +107,10 @@ public class EnemyManager : MonoBehaviour
     /// on each wave change.
     /// </summary>
     int BossGibiSayim = 0;
+    /// <summary>
+    /// Set on the first frame past wave 10, so the win is stored once.
+    /// </summary>
+    bool kazanmaSayildi;
 
     
     void Start()
@@ -273,10 +277,11 @@ public class EnemyManager : MonoBehaviour
             }
 
             //Son wave ten sonra kazanır
-            if (WaveNumber > 10)
+            if (WaveNumber > 10 && !kazanmaSayildi)
             {
                 // Reached once wave 10 has ended. The stored win count is loaded into
                 // Achivements.Win, increased by one and saved back.
+                kazanmaSayildi = true;
                 Achivements.Win = PlayerPrefs.GetInt("EkWinGame");
                 Achivements.Win += 1;
                 PlayerPrefs.SetInt("EkWinGame", Achivements.Win);
@@ -388,6 +393,7 @@ public class EnemyManager : MonoBehaviour
             if (curDistance < distance)
             {
                 EnemyVarmi = go;
+                closest = go;
 
                 distance = curDistance;
 
@@ -422,7 +428,7 @@ public class EnemyManager : MonoBehaviour
                     BossGibiSayim += 1;
                 }
             }
-            if(BossGibiSayim >= 5)
+            else
             {
                 GameObject go =
             Instantiate(EnemyObjPack1[Random.Range(0, EnemyObjPack1.Length - 1)], startPointRight.transform.position, Quaternion.Euler(new Vector3(0, 0)));
@@ -445,7 +451,7 @@ public class EnemyManager : MonoBehaviour
                 }
             }
 
-            if (BossGibiSayim >= 5)
+            else
             {
                 GameObject go =
             Instantiate(EnemyObjPack1[Random.Range(0, EnemyObjPack1.Length - 1)], startPointLeft.transform.position, Quaternion.Euler(new Vector3(0, 0)));
@@ -476,7 +482,7 @@ public class EnemyManager : MonoBehaviour
                     BossGibiSayim += 1;
                 }
             }
-            if (BossGibiSayim >= 5)
+            else
             {
                 GameObject go =
             Instantiate(EnemyObjPack2[Random.Range(0, EnemyObjPack2.Length - 1)], startPointRight.transform.position, Quaternion.Euler(new Vector3(0, 0)));
@@ -496,7 +502,7 @@ public class EnemyManager : MonoBehaviour
                     BossGibiSayim += 1;
                 }
             }
-            if (BossGibiSayim >= 5)
+            else
             {
                 GameObject go =
             Instantiate(EnemyObjPack2[Random.Range(0, EnemyObjPack2.Length - 1)], startPointLeft.transform.position, Quaternion.Euler(new Vector3(0, 0)));
@@ -523,7 +529,7 @@ public class EnemyManager : MonoBehaviour
                     BossGibiSayim += 1;
                 }
             }
-            if (BossGibiSayim >= 5)
+            else
             {
                 GameObject go =
             Instantiate(EnemyObjPack3[Random.Range(0, EnemyObjPack3.Length - 1)], startPointRight.transform.position, Quaternion.Euler(new Vector3(0, 0)));
@@ -542,7 +548,7 @@ public class EnemyManager : MonoBehaviour
                     BossGibiSayim += 1;
                 }
             }
-            if (BossGibiSayim >= 5)
+            else
             {
                 GameObject go =
             Instantiate(EnemyObjPack3[Random.Range(0, EnemyObjPack3.Length - 1)], startPointLeft.transform.position, Quaternion.Euler(new Vector3(0, 0)));
@@ -570,7 +576,7 @@ public class EnemyManager : MonoBehaviour
                     BossGibiSayim += 1;
                 }
             }
-            if (BossGibiSayim >= 5)
+            else
             {
                 GameObject go =
             Instantiate(EnemyObjPack4[Random.Range(0, EnemyObjPack4.Length - 1)], startPointRight.transform.position, Quaternion.Euler(new Vector3(0, 0)));
@@ -590,7 +596,7 @@ public class EnemyManager : MonoBehaviour
                 }
             }
 
-            if (BossGibiSayim >= 5)
+            else
             {
                 GameObject go =
             Instantiate(EnemyObjPack4[Random.Range(0, EnemyObjPack4.Length - 1)], startPointLeft.transform.position, Quaternion.Euler(new Vector3(0, 0)));

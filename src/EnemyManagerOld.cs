@@ -57,6 +57,10 @@ public class EnemyManagerOld : MonoBehaviour
 
     public GameObject WaveSayiGosterAc;
     public AudioClip _BackgroundMusicis;
+    /// <summary>
+    /// Set on the first frame past wave 10, so the win is stored once.
+    /// </summary>
+    bool kazanmaSayildi;
 
 
     /// <summary>
@@ -128,12 +132,12 @@ public class EnemyManagerOld : MonoBehaviour
             if (PrefabSayac > EnemySpawnTime && CreateEnemy == true && TotalEnemy < Seviye3DusmanSayisi && WaveReady == true && (WaveNumber >= 7 && WaveNumber <= 9))
             {
                 // Waves 7–9 spawn pack 3 every 0.2 s, plus a flyer when its 1.5 s timer allows;
-                // flyers also add to TotalEnemy.
+                // flyers also add to TotalEnemy, so the count can pass the limit by one.
                 cloneEnemyPack3();
                 cloneEnemyFlyers();
                 PrefabSayac = 0;
                 EnemySpawnTime = 0.2f;
-                if (TotalEnemy == Seviye3DusmanSayisi)
+                if (TotalEnemy >= Seviye3DusmanSayisi)
                 {
                     WaveReady = false;
                 }
@@ -146,7 +150,7 @@ public class EnemyManagerOld : MonoBehaviour
                 cloneEnemyFlyers();
                 PrefabSayac = 0;
                 EnemySpawnTime = 0.2f;
-                if (TotalEnemy == Seviye4DusmanSayisi)
+                if (TotalEnemy >= Seviye4DusmanSayisi)
                 {
                     WaveReady = false;
                 }
@@ -184,9 +188,10 @@ public class EnemyManagerOld : MonoBehaviour
                 WaveSayiGosterAc.SetActive(false);
             }
 
-            if (WaveNumber > 10)
+            if (WaveNumber > 10 && !kazanmaSayildi)
             {
                 // Adds one to the stored win count; GetInt returns 0 when the key is missing.
+                kazanmaSayildi = true;
                 Achivements.Win = PlayerPrefs.GetInt("EkWinGame");
                 Achivements.Win += 1;
                 PlayerPrefs.SetInt("EkWinGame", Achivements.Win);
@@ -270,6 +275,7 @@ public class EnemyManagerOld : MonoBehaviour
             if (curDistance < distance)
             {
                 EnemyVarmi = go;
+                closest = go;
                 distance = curDistance;
             }
         }

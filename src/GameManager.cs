@@ -28,6 +28,7 @@ public class GameManager : Singleton<GameManager>
     public AudioClip _eksilme;
     public bool reklamzamani;
     public bool reklamgosterildi;
+    bool hasarsizSayildi;
     public  float DusmanHizi;
 
 	
@@ -94,8 +95,9 @@ public class GameManager : Singleton<GameManager>
 
 	 GameWin = true;
 	 PlayerPrefs.SetInt(SimdikiLevelismi +"Done",1);
-	if (currentHealth == 20)
+	if (currentHealth == 20 && !hasarsizSayildi)
 	{
+	 hasarsizSayildi = true;
 	 Achivements.WithOutDamage = PlayerPrefs.GetInt("ekWithOutDamage");
      Achivements.WithOutDamage ++;
      PlayerPrefs.SetInt("ekWithOutDamage", Achivements.WithOutDamage);

@@ -22,6 +22,7 @@ public class GudumLuHome : MonoBehaviour
     public ParticleSystem _patlama;
     public SpriteRenderer _renderer;
     public AudioClip _patlamasound;
+    bool patladi;
     // Start is called before the first frame update
     void Start()
     {
@@ -102,6 +103,7 @@ public class GudumLuHome : MonoBehaviour
             if (curDistance < distance)
             {
                 Dusmanlar = go;
+                closest = go;
                 distance = curDistance;
             }
         }
@@ -127,6 +129,7 @@ public class GudumLuHome : MonoBehaviour
 
     IEnumerator Patlama()
     {
+        patladi = true;
         rb.constraints = RigidbodyConstraints2D.FreezeAll;
         _renderer.enabled = false;    
          _patlama.Play();
@@ -144,7 +147,7 @@ public class GudumLuHome : MonoBehaviour
 
     private void OnCollisionEnter2D(Collision2D other)
     {
-        if (other.gameObject.tag == "Enemy")
+        if (other.gameObject.tag == "Enemy" && !patladi)
         {
             StartCoroutine(Patlama());
           

@@ -164,10 +164,9 @@ public class HandManager : MonoBehaviour
                 }
                 EnemyChecker();
                 // Destroyed Unity objects compare equal to null, and EnemyChecker only overwrites
-                // EnemyVarmi when an enemy exists. So this is true once the count has reached
-                // Seviye1DusmanSayisi and no tagged enemy is left. Every tier uses the Seviye1
-                // threshold here.
-                if (TotalEnemy >= Seviye1DusmanSayisi && EnemyVarmi == null && !Singleton<GameManager>.Instance.GameOver)
+                // EnemyVarmi when an enemy exists. So this is true once the wave's spawning has
+                // stopped at its tier's cap and no tagged enemy is left.
+                if (TotalEnemy >= Seviye1DusmanSayisi && EnemyVarmi == null && !Singleton<GameManager>.Instance.GameOver && !WaveReady)
                 {
                      // The false values set below apply now, and the new WaveGonder sets WaveReady
                      // and CreateEnemy back to true about 7 s later.
@@ -237,6 +236,7 @@ public class HandManager : MonoBehaviour
                 if (curDistance < distance)
                 {
                      EnemyVarmi = go;
+                     closest = go;
                      distance = curDistance;
                 }
            }

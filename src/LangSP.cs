@@ -278,11 +278,11 @@ public class LangSP : Lang
     }
     public override string SHOTGUN
     {
-        get { return "SHOTGUN BULLET"; }
+        get { return "BALA ESCOPETA"; }
     }
     public override string LGHTMNi
     {
-        get { return "BALA ESCOPETA"; }
+        get { return "BALA LIGERA"; }
     }
     public override string LGHTBOMB
     {

@@ -48,7 +48,7 @@ public class Languages : MonoBehaviour
      }
      public void PO()
      {
-          Lang.currentLang = new LangGR();
+          Lang.currentLang = new LangPO();
           PlayerPrefs.SetInt("Dilimiz", 6);
           SceneManager.LoadScene("Main");
      }

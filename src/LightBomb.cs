@@ -19,6 +19,7 @@ public class LightBomb : MonoBehaviour
      public AudioClip _patlamasound;
      public float speed =5f;
      public float rotatingSpeed = 200f;
+     bool patladi;
      private void FixedUpdate()
      {
           // Inside FixedUpdate, Time.deltaTime returns the fixed step, so the bomb moves speed
@@ -44,6 +45,7 @@ public class LightBomb : MonoBehaviour
      }
      IEnumerator Patlama()
      {
+          patladi = true;
           rb.constraints = RigidbodyConstraints2D.FreezeAll;
           _patlama.Play();
           SoundManager.instance.RandomizeSfx(_patlamasound);
@@ -62,7 +64,7 @@ public class LightBomb : MonoBehaviour
      private void OnCollisionEnter2D(Collision2D other)
      {
 
-          if (other.gameObject.tag == "Enemy")
+          if (other.gameObject.tag == "Enemy" && !patladi)
           {
                StartCoroutine(Patlama());
           }

@@ -95,14 +95,14 @@ public class MoveBomb : MonoBehaviour
 
     private void OnCollisionEnter2D(Collision2D other)
     {
-        if (other.gameObject.tag == "Enemy")
+        if (other.gameObject.tag == "Enemy" && !patladi)
         {
             StartCoroutine(Patla2());
         }
     }
     private void OnTriggerEnter2D(Collider2D other)
     {
-        if (other.gameObject.tag == "Enemy")
+        if (other.gameObject.tag == "Enemy" && !patladi)
         {
             StartCoroutine(Patla2());
         }

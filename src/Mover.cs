@@ -5,7 +5,7 @@ public class Mover : MonoBehaviour
     Vector3 MovingDirection = new Vector3(0, 1, 0);
     private void FixedUpdate()
     {
-        gameObject.transform.Translate(MovingDirection * Time.smoothDeltaTime * speed);
+        gameObject.transform.Translate(MovingDirection * Time.deltaTime * speed);
         if(gameObject.transform.position.y > 3f)
         {
             MovingDirection = new Vector3(0, -1, 0);

@@ -57,10 +57,12 @@ public class Tamirhane : MonoBehaviour
 
     public void Kuledik()
     {
-        // Kit spend and cooldown reset happen in KuleDikiliyor after 0.1 s, while the counter,
-        // sound and aktifturret update at once.
+        // The kit is spent in KuleDikiliyor after 0.1 s, while the cooldown reset, counter,
+        // sound and aktifturret update at once, so a second press in that gap is refused.
         if (TurretCD < TurretLive  && Toolkit > 0 && aktifbarikat <= 3 && aktifturret <= 5)
         {
+            TurretCD = 2;
+            TurretLive = 0;
             StartCoroutine(KuleDikiliyor());
             Achivements.CheckTurretKac = PlayerPrefs.GetInt("ekCheckTurretKac");
             Achivements.CheckTurretKac += 1;
@@ -193,8 +195,6 @@ public class Tamirhane : MonoBehaviour
     {
         yield return new WaitForSeconds(.1f);
         
-        TurretCD = 2;
-        TurretLive = 0;
         if(_playerscript.Fliped == true)
          {
              dogruyer = new Vector2(_Player.transform.position.x + 2, _Player.transform.position.y + 2);

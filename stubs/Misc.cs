@@ -11,7 +11,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float deltaTime { get; internal set; } = Engine.FrameTime;
-        public static float smoothDeltaTime => deltaTime;
         public static float time => (float)Engine.now;
         public static float timeScale { get; set; } = 1;
     }

@@ -29,6 +29,7 @@ public class ChefTests
         TotalScore.DarkChef = 0;
         PlayerPrefs.SetInt("EkWinGameBool", 1);
         PlayerPrefs.SetInt("ekWithOutDamageBool", 1);
+        PlayerPrefs.SetInt("EkChefDeath", 2);
         var chef = Play.Get<EnemyChefBossAi>();
         Play.Wait(0.1f);
         chef.currentHealth = 0;
@@ -36,6 +37,7 @@ public class ChefTests
         Assert.Equal(11, Play.Get<EnemyManager>().WaveNumber);
         Assert.True(Play.Get<GameManager>()._GameWin.activeSelf);
         Assert.Equal(1, PlayerPrefs.GetInt("EkChefDeathBool"));
+        Assert.Equal(3, PlayerPrefs.GetInt("EkChefDeath"));
         Assert.Equal(1, TotalScore.DarkChef);
         Assert.Equal(90, PlayerPrefs.GetInt("TotalParamiz"));
         Play.Wait(1);

@@ -22,6 +22,7 @@ public class DefenceTests
         var t = Ready();
         var hero = t._Player.transform.position;
         t.Kuledik();
+        t.Kuledik();
         Assert.Equal(3, t.Toolkit);
         Play.Wait(0.12f);
         Assert.Equal(2, t.Toolkit);
@@ -75,6 +76,20 @@ public class DefenceTests
         Play.Wait(0.1f);
         Assert.True(bar == null);
         Assert.Equal(0, t.aktifbarikat);
+    }
+
+    [Fact]
+    public void ABarricadeUnderAttackTakesAHitOncePerCooldown()
+    {
+        var t = Ready();
+        t.BarikatDik();
+        Play.Wait(0.1f);
+        var health = Placed("Barricade").GetComponent<HealthScipt>();
+        var m = new GameObject() { tag = "Enemy" };
+        m.transform.position = health.transform.position;
+        m.AddComponent<BoxCollider2D>().isTrigger = true;
+        Play.Wait(1.5f);
+        Assert.InRange(health.startingHealth - health.currentHealth, 8, 10);
     }
 
     [Fact]

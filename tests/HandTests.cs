@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -23,6 +24,23 @@ public class HandTests
         Assert.True(h.Goback && (h.transform.position - start).magnitude < far - 3);
         Play.Wait(1.5f);
         Assert.False(h);
+    }
+
+    [Fact]
+    public void AHandWaveEndsOnlyOnceItsOwnTierCapHasRisen()
+    {
+        Play.Load("Hand");
+        var hm = Play.Get<HandManager>();
+        Play.Wait(0.1f);
+        hm.WaveNumber = 4;
+        var seen = new HashSet<GameObject>();
+        for (int i = 0; i < 1000 && hm.WaveNumber == 4; i++)
+        {
+            foreach (var h in GameObject.FindGameObjectsWithTag("Enemy")) { seen.Add(h); Object.Destroy(h); }
+            Engine.Step();
+        }
+        Assert.Equal(5, hm.WaveNumber);
+        Assert.Equal(hm.Seviye2DusmanSayisi, seen.Count);
     }
 
     [Fact]

@@ -39,6 +39,7 @@ public class LightTests
             Assert.True(gm.GameWin && gm._GameWin.activeSelf);
             Assert.Equal(1, PlayerPrefs.GetInt("Level1Done"));
             Assert.Equal(light == 20 ? 1 : 0, PlayerPrefs.GetInt("ekWithOutDamageBool"));
+            Assert.Equal(light == 20 ? 1 : 0, PlayerPrefs.GetInt("ekWithOutDamage"));
             Assert.Equal(light == 20 ? 50 : 0, PlayerPrefs.GetInt("TotalParamiz"));
         }
     }

@@ -108,19 +108,28 @@ public class WaveTests
         foreach (var m in GameObject.FindGameObjectsWithTag("Enemy")) Object.Destroy(m);
         Play.Wait(1);
         Assert.Equal(11, em.WaveNumber);
-        Assert.True(PlayerPrefs.GetInt("EkWinGame") > 0 && PlayerPrefs.GetInt("EkWinGameBool") == 1);
+        Assert.True(PlayerPrefs.GetInt("EkWinGame") == 1 && PlayerPrefs.GetInt("EkWinGameBool") == 1);
         Assert.Single(Social.Reported, r => r == "ACHIEVEMENT_ID_WIN_GAME");
     }
 
-    [Fact]
-    public void OldManagerOpensWaveOneAtTwoSecondsAndSpawnsUpToTheCap()
+    static EnemyManagerOld Old(float cap)
     {
         Play.Load("Level1");
         var em = Play.Get<EnemyManager>();
         em.enabled = false;
         var old = new GameObject().AddComponent<EnemyManagerOld>();
-        (old.EnemyObjPack1, old.Seviye1DusmanSayisi, old.startPointRight, old.startPointLeft) = (em.EnemyObjPack1, 3, em.startPointRight, em.startPointLeft);
-        var banner = old.WaveSayiGosterAc = new GameObject();
+        (old.EnemyObjPack1, old.EnemyObjPack3, old.EnemyObjPack4, old.EnemyObjFly) = (em.EnemyObjPack1, em.EnemyObjPack3, em.EnemyObjPack4, em.EnemyObjFly);
+        (old.startPointRight, old.startPointLeft, old.startPointRightFly, old.startPointLeftFly) = (em.startPointRight, em.startPointLeft, em.startPointRightFly, em.startPointLeftFly);
+        old.Seviye1DusmanSayisi = old.Seviye3DusmanSayisi = old.Seviye4DusmanSayisi = cap;
+        old.WaveSayiGosterAc = new GameObject();
+        return old;
+    }
+
+    [Fact]
+    public void OldManagerOpensWaveOneAtTwoSecondsAndSpawnsUpToTheCap()
+    {
+        var old = Old(3);
+        var banner = old.WaveSayiGosterAc;
         Play.Wait(1.9f);
         Assert.False(banner.activeSelf);
         Play.Wait(0.2f);
@@ -129,6 +138,42 @@ public class WaveTests
         Assert.Empty(Monsters());
         Play.Wait(3);
         Assert.Equal(3, Monsters().Length);
+    }
+
+    [Fact]
+    public void OldManagerEndsAFlyerWaveThatPassesItsCapAndStoresTheWinOnce()
+    {
+        foreach (var wave in new[] { 7, 10 })
+        {
+            var old = Old(1);
+            Play.Wait(0.1f);
+            old.WaveNumber = wave;
+            Play.Wait(7.2f);
+            foreach (var m in GameObject.FindGameObjectsWithTag("Enemy")) Object.Destroy(m);
+            Play.Wait(1);
+            Assert.Equal(wave + 1, old.WaveNumber);
+        }
+        Assert.Equal(1, PlayerPrefs.GetInt("EkWinGame"));
+    }
+
+    [Fact]
+    public void EachPackSpawnsOneMonsterPerCountPastItsFifthBigOne()
+    {
+        foreach (var wave in new[] { 1, 4, 7, 10 })
+        {
+            Play.Load("Level1");
+            var em = Play.Get<EnemyManager>();
+            Play.Wait(12.9f);
+            em.WaveNumber = wave;
+            em.Seviye1DusmanSayisi = em.Seviye2DusmanSayisi = em.Seviye3DusmanSayisi = em.Seviye4DusmanSayisi = 20;
+            var seen = new HashSet<GameObject>();
+            for (int i = 0; i < 2000 && em.TotalEnemy < 20; i++)
+            {
+                Engine.Step();
+                seen.UnionWith(Monsters().Where(g => g.name != "EnemySmall(Clone)"));
+            }
+            Assert.Equal(20, seen.Count);
+        }
     }
 
     [Fact]
