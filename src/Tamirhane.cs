@@ -103,7 +103,7 @@ public class Tamirhane : MonoBehaviour
 
                 GameObject Clone;
 
-               Clone = (GameObject)Instantiate(Baricades, dogruyer, Quaternion.identity);
+               Clone = Instantiate(Baricades, dogruyer, Quaternion.identity);
 
                   if (_playerscript.Fliped == true)
                 {
@@ -160,7 +160,7 @@ public class Tamirhane : MonoBehaviour
 
                 GameObject Clone;
 
-               Clone = (GameObject)Instantiate(MonsterTowers, dogruyer, Quaternion.identity);
+               Clone = Instantiate(MonsterTowers, dogruyer, Quaternion.identity);
                if (_playerscript.Fliped == true)
                 {
                     Clone.transform.localScale = new Vector3(Clone.transform.localScale.x, Clone.transform.localScale.y, Clone.transform.localScale.z);
