@@ -121,8 +121,7 @@ public class EnemyChefBossAi : MonoBehaviour {
       
         if (isDead)
             return;
-         AudioClip[] clips = new AudioClip[]{ _damagesound};
-            SoundManager2.instance2.RandomizeSfx(clips);
+         SoundManager2.instance2.RandomizeSfx(_damagesound);
         
          int number = Random.Range(1, 25);
         

@@ -46,8 +46,7 @@ public class GameManager : Singleton<GameManager>
        
          yield return new WaitForSeconds(0.2f);
          currentHealth --;
-         AudioClip[] clips = new AudioClip[]{ _eksilme};
-            SoundManager2.instance2.RandomizeSfx(clips);
+         SoundManager2.instance2.RandomizeSfx(_eksilme);
     }
 
     void OnTriggerEnter2D(Collider2D other)
