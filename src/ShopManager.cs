@@ -180,8 +180,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -196,8 +195,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -212,8 +210,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -228,8 +225,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -244,8 +240,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -260,8 +255,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -276,8 +270,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -292,8 +285,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -308,8 +300,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -325,8 +316,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -341,8 +331,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -357,8 +346,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -373,8 +361,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
@@ -389,8 +376,7 @@ public class ShopManager : MonoBehaviour
         TotalCash = Statics.Paramiz;
         TotalCashText.text = TotalCash.ToString();
 
-        int Tusing = PlayerPrefs.GetInt("EkStoreUsing");
-        Achivements.StoreUsing = Tusing;
+        Achivements.StoreUsing = PlayerPrefs.GetInt("EkStoreUsing");
         Achivements.StoreUsing = Achivements.StoreUsing + 1;
         PlayerPrefs.SetInt("EkStoreUsing", Achivements.StoreUsing);
 
