@@ -45,72 +45,56 @@ public class WeaponSelection : MonoBehaviour
             var oldColorsAR15 = AR15.colors;
             oldColorsAR15.normalColor = FalseRenk;
             AR15.colors = oldColorsAR15;
-            var oldColortext = AR15Merm.color;
-            oldColortext = FalseRenk;
-            AR15Merm.color = oldColortext;
+            AR15Merm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("EGGSecildi") == 0)
         {
             var oldColorsEGG = EGG.colors;
             oldColorsEGG.normalColor = FalseRenk;
             EGG.colors = oldColorsEGG;
-            var oldColortext = EGGMerm.color;
-            oldColortext = FalseRenk;
-            EGGMerm.color = oldColortext;
+            EGGMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("ELEKTRKSecildi") == 0)
         {
             var oldColorsELEKTRK = ELEKTRK.colors;
             oldColorsELEKTRK.normalColor = FalseRenk;
             ELEKTRK.colors = oldColorsELEKTRK;
-            var oldColortext = ELEKTRKMerm.color;
-            oldColortext = FalseRenk;
-            ELEKTRKMerm.color = oldColortext;
+            ELEKTRKMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("GUDUMSecildi") == 0)
         {
             var oldColorsGUDUM = GUDUM.colors;
             oldColorsGUDUM.normalColor = FalseRenk;
             GUDUM.colors = oldColorsGUDUM;
-            var oldColortext = GUDUMMerm.color;
-            oldColortext = FalseRenk;
-            GUDUMMerm.color = oldColortext;
+            GUDUMMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("LAVSecildi") == 0)
         {
             var oldColorsLAV = LAV.colors;
             oldColorsLAV.normalColor = FalseRenk;
             LAV.colors = oldColorsLAV;
-            var oldColortext = LAVMerm.color;
-            oldColortext = FalseRenk;
-            LAVMerm.color = oldColortext;
+            LAVMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("LGHTBOMBSecildi") == 0)
         {
             var oldColorsLGHTBOMB = LGHTBOMB.colors;
             oldColorsLGHTBOMB.normalColor = FalseRenk;
             LGHTBOMB.colors = oldColorsLGHTBOMB;
-            var oldColortext = LGHTBOMBMerm.color;
-            oldColortext = FalseRenk;
-            LGHTBOMBMerm.color = oldColortext;
+            LGHTBOMBMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("LGHTMNSecildi") == 0)
         {
             var oldColorsLGHTMN = LGHTMN.colors;
             oldColorsLGHTMN.normalColor = FalseRenk;
             LGHTMN.colors = oldColorsLGHTMN;
-            var oldColortext = LGHTMNMerm.color;
-            oldColortext = FalseRenk;
-            LGHTMNMerm.color = oldColortext;
+            LGHTMNMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("POMPSecildi") == 0)
         {
             var oldColorsPOMP = POMP.colors;
             oldColorsPOMP.normalColor = FalseRenk;
             POMP.colors = oldColorsPOMP;
-            var oldColortext = POMPMerm.color;
-            oldColortext = FalseRenk;
-            POMPMerm.color = oldColortext;
+            POMPMerm.color = FalseRenk;
         }
 
         if (PlayerPrefs.GetInt("AR15Secildi") == 1)
@@ -119,9 +103,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsAR15.normalColor= TrueRenk;
             AR15.colors = oldColorsAR15;
             currentselection++;
-            var oldColortext = AR15Merm.color;
-            oldColortext = TrueRenk;
-            AR15Merm.color = oldColortext;
+            AR15Merm.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("EGGSecildi") == 1)
         {
@@ -129,9 +111,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsEGG.normalColor = TrueRenk;
             EGG.colors = oldColorsEGG;
             currentselection++;
-            var oldColortext = EGGMerm.color;
-            oldColortext = TrueRenk;
-            EGGMerm.color = oldColortext;
+            EGGMerm.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("ELEKTRKSecildi") == 1)
         {
@@ -139,9 +119,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsELEKTRK.normalColor = TrueRenk;
             ELEKTRK.colors = oldColorsELEKTRK;
             currentselection++;
-            var oldColortext = ELEKTRKMerm.color;
-            oldColortext = TrueRenk;
-            ELEKTRKMerm.color = oldColortext;
+            ELEKTRKMerm.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("GUDUMSecildi") == 1)
         {
@@ -149,9 +127,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsGUDUM.normalColor = TrueRenk;
             GUDUM.colors = oldColorsGUDUM;
             currentselection++;
-            var oldColortext = GUDUMMerm.color;
-            oldColortext = TrueRenk;
-            GUDUMMerm.color = oldColortext;
+            GUDUMMerm.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("LAVSecildi") == 1)
         {
@@ -159,9 +135,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsLAV.normalColor = TrueRenk;
             LAV.colors = oldColorsLAV;
             currentselection++;
-            var oldColortext = LAVMerm.color;
-            oldColortext = TrueRenk;
-            LAVMerm.color = oldColortext;
+            LAVMerm.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("LGHTBOMBSecildi") == 1)
         {
@@ -169,9 +143,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsLGHTBOMB.normalColor = TrueRenk;
             LGHTBOMB.colors = oldColorsLGHTBOMB;
             currentselection++;
-            var oldColortext = LGHTBOMBMerm.color;
-            oldColortext = TrueRenk;
-            LGHTBOMBMerm.color = oldColortext;
+            LGHTBOMBMerm.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("LGHTMNSecildi") == 1)
         {
@@ -179,9 +151,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsLGHTMN.normalColor = TrueRenk;
             LGHTMN.colors = oldColorsLGHTMN;
             currentselection++;
-            var oldColortext = LGHTMNMerm.color;
-            oldColortext = TrueRenk;
-            LGHTMNMerm.color = oldColortext;
+            LGHTMNMerm.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("POMPSecildi") == 1)
         {
@@ -189,9 +159,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsPOMP.normalColor = TrueRenk;
             POMP.colors = oldColorsPOMP;
             currentselection++;
-            var oldColortext = POMPMerm.color;
-            oldColortext = TrueRenk;
-            POMPMerm.color = oldColortext;
+            POMPMerm.color = TrueRenk;
         }
 
 
@@ -204,9 +172,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsEyeTurret.normalColor = TrueRenk;
             EYETURRET.colors = oldColorsEyeTurret;
             currentselectionTower++;
-            var oldColortext = EYETURRETHealth.color;
-            oldColortext = TrueRenk;
-            EYETURRETHealth.color = oldColortext;
+            EYETURRETHealth.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("BARKATSecildi") == 1)
         {
@@ -215,9 +181,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsBARKAT.normalColor = TrueRenk;
             BARKAT.colors = oldColorsBARKAT;
             currentselectionTower++;
-            var oldColortext = BARKATHealth.color;
-            oldColortext = TrueRenk;
-            BARKATHealth.color = oldColortext;
+            BARKATHealth.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("MonsterTowerSecildi") == 1)
         {
@@ -226,9 +190,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsMONSTERTOWER.normalColor = TrueRenk;
             MONSTERTOWER.colors = oldColorsMONSTERTOWER;
             currentselectionTower++;
-            var oldColortext = MONSTERTOWERHealth.color;
-            oldColortext = TrueRenk;
-            MONSTERTOWERHealth.color = oldColortext;
+            MONSTERTOWERHealth.color = TrueRenk;
         }
 
 
@@ -379,9 +341,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsAR15.normalColor = FalseRenk;
             oldColorsAR15.highlightedColor = FalseRenk;
             AR15.colors = oldColorsAR15;
-            var oldColortext = AR15Merm.color;
-            oldColortext = FalseRenk;
-            AR15Merm.color = oldColortext;
+            AR15Merm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("EGGSecildi") == 0)
         {
@@ -389,9 +349,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsEGG.normalColor = FalseRenk;
             oldColorsEGG.highlightedColor = FalseRenk;
             EGG.colors = oldColorsEGG;
-            var oldColortext = EGGMerm.color;
-            oldColortext = FalseRenk;
-            EGGMerm.color = oldColortext;
+            EGGMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("ELEKTRKSecildi") == 0)
         {
@@ -399,9 +357,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsELEKTRK.normalColor = FalseRenk;
             oldColorsELEKTRK.highlightedColor = FalseRenk;
             ELEKTRK.colors = oldColorsELEKTRK;
-            var oldColortext = ELEKTRKMerm.color;
-            oldColortext = FalseRenk;
-            ELEKTRKMerm.color = oldColortext;
+            ELEKTRKMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("GUDUMSecildi") == 0)
         {
@@ -409,9 +365,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsGUDUM.normalColor = FalseRenk;
             oldColorsGUDUM.highlightedColor = FalseRenk;
             GUDUM.colors = oldColorsGUDUM;
-            var oldColortext = GUDUMMerm.color;
-            oldColortext = FalseRenk;
-            GUDUMMerm.color = oldColortext;
+            GUDUMMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("LAVSecildi") == 0)
         {
@@ -419,9 +373,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsLAV.normalColor = FalseRenk;
             oldColorsLAV.highlightedColor = FalseRenk;
             LAV.colors = oldColorsLAV;
-            var oldColortext = LAVMerm.color;
-            oldColortext = FalseRenk;
-            LAVMerm.color = oldColortext;
+            LAVMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("LGHTBOMBSecildi") == 0)
         {
@@ -429,9 +381,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsLGHTBOMB.normalColor = FalseRenk;
             oldColorsLGHTBOMB.highlightedColor = FalseRenk;
             LGHTBOMB.colors = oldColorsLGHTBOMB;
-            var oldColortext = LGHTBOMBMerm.color;
-            oldColortext = FalseRenk;
-            LGHTBOMBMerm.color = oldColortext;
+            LGHTBOMBMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("LGHTMNSecildi") == 0)
         {
@@ -439,9 +389,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsLGHTMN.normalColor = FalseRenk;
             oldColorsLGHTMN.highlightedColor = FalseRenk;
             LGHTMN.colors = oldColorsLGHTMN;
-            var oldColortext = LGHTMNMerm.color;
-            oldColortext = FalseRenk;
-            LGHTMNMerm.color = oldColortext;
+            LGHTMNMerm.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("POMPSecildi") == 0)
         {
@@ -449,9 +397,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsPOMP.normalColor = FalseRenk;
             oldColorsPOMP.highlightedColor = FalseRenk;
             POMP.colors = oldColorsPOMP;
-            var oldColortext = POMPMerm.color;
-            oldColortext = FalseRenk;
-            POMPMerm.color = oldColortext;
+            POMPMerm.color = FalseRenk;
         }
 
         if (PlayerPrefs.GetInt("EyeTowerSecildi") == 0)
@@ -460,9 +406,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsEyeTurret.normalColor = FalseRenk;
             oldColorsEyeTurret.highlightedColor = FalseRenk;
             EYETURRET.colors = oldColorsEyeTurret;
-            var oldColortext = EYETURRETHealth.color;
-            oldColortext = FalseRenk;
-            EYETURRETHealth.color = oldColortext;
+            EYETURRETHealth.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("BARKATSecildi") == 0)
         {
@@ -470,9 +414,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsBARKAT.normalColor = FalseRenk;
             oldColorsBARKAT.highlightedColor = FalseRenk;
             BARKAT.colors = oldColorsBARKAT;
-            var oldColortext = BARKATHealth.color;
-            oldColortext = FalseRenk;
-            BARKATHealth.color = oldColortext;
+            BARKATHealth.color = FalseRenk;
         }
         if (PlayerPrefs.GetInt("MonsterTowerSecildi") == 0)
         {
@@ -480,9 +422,7 @@ public class WeaponSelection : MonoBehaviour
             oldColorsMONSTERTOWER.normalColor = FalseRenk;
             oldColorsMONSTERTOWER.highlightedColor = FalseRenk;
             MONSTERTOWER.colors = oldColorsMONSTERTOWER;
-            var oldColortext = MONSTERTOWERHealth.color;
-            oldColortext = FalseRenk;
-            MONSTERTOWERHealth.color =oldColortext;
+            MONSTERTOWERHealth.color = FalseRenk;
         }
         
         timerselect += Time.deltaTime;
@@ -531,9 +471,7 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("EyeTowerSecildi", 1);
             timerselect = 0;
             currentselectionTower++;
-            var oldColortext = EYETURRETHealth.color;
-            oldColortext = TrueRenk;
-            EYETURRETHealth.color = oldColortext;
+            EYETURRETHealth.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("EyeTowerSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= 2)
         {
@@ -544,9 +482,7 @@ public class WeaponSelection : MonoBehaviour
             currentselectionTower--;
             PlayerPrefs.SetInt("EyeTowerSecildi", 0);
             timerselect = 0;
-            var oldColortext = EYETURRETHealth.color;
-            oldColortext = FalseRenk;
-            EYETURRETHealth.color = oldColortext;
+            EYETURRETHealth.color = FalseRenk;
         }
     }
     public void BarikatSec()
@@ -560,9 +496,7 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("BARKATSecildi", 1);
             timerselect = 0;
             currentselectionTower++;
-            var oldColortext = BARKATHealth.color;
-            oldColortext = TrueRenk;
-            BARKATHealth.color = oldColortext;
+            BARKATHealth.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("BARKATSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= 2)
         {
@@ -573,9 +507,7 @@ public class WeaponSelection : MonoBehaviour
             currentselectionTower--;
             PlayerPrefs.SetInt("BARKATSecildi", 0);
             timerselect = 0;
-            var oldColortext = BARKATHealth.color;
-            oldColortext = FalseRenk;
-            BARKATHealth.color = oldColortext;
+            BARKATHealth.color = FalseRenk;
         }
     }
     public void MonsterTowerSec()
@@ -589,9 +521,7 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("MonsterTowerSecildi", 1);
             timerselect = 0;
             currentselectionTower++;
-            var oldColortext = MONSTERTOWERHealth.color;
-            oldColortext = TrueRenk;
-            MONSTERTOWERHealth.color = oldColortext;
+            MONSTERTOWERHealth.color = TrueRenk;
         }
         if (PlayerPrefs.GetInt("MonsterTowerSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= 2)
         {
@@ -602,9 +532,7 @@ public class WeaponSelection : MonoBehaviour
             currentselectionTower--;
             PlayerPrefs.SetInt("MonsterTowerSecildi", 0);
             timerselect = 0;
-            var oldColortext = MONSTERTOWERHealth.color;
-            oldColortext = FalseRenk;
-            MONSTERTOWERHealth.color =oldColortext;
+            MONSTERTOWERHealth.color = FalseRenk;
         }
     }
         public void AR15Sec()
@@ -619,9 +547,7 @@ public class WeaponSelection : MonoBehaviour
             timerselect = 0;
             currentselection++;
             ResimFixer();
-            var oldColortext = AR15Merm.color;
-            oldColortext = TrueRenk;
-            AR15Merm.color = oldColortext;
+            AR15Merm.color = TrueRenk;
             BasicGun.SetActive(true);
         }
         if (PlayerPrefs.GetInt("AR15Secildi") == 1 && timerselect > 0.2f && currentselection <= 3)
@@ -633,9 +559,7 @@ public class WeaponSelection : MonoBehaviour
             currentselection--;
             PlayerPrefs.SetInt("AR15Secildi", 0);
             timerselect = 0;
-            var oldColortext = AR15Merm.color;
-            oldColortext = FalseRenk;
-            AR15Merm.color = oldColortext;
+            AR15Merm.color = FalseRenk;
         }
     }
     public void EGGSec()
@@ -649,10 +573,8 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("EGGSecildi", 1);
             timerselect = 0;
             currentselection++;
-            var oldColortext = EGGMerm.color;
-            oldColortext = TrueRenk;
             ResimFixer();
-            EGGMerm.color = oldColortext;
+            EGGMerm.color = TrueRenk;
             BombGun.SetActive(true);
         }
         if (PlayerPrefs.GetInt("EGGSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
@@ -664,9 +586,7 @@ public class WeaponSelection : MonoBehaviour
             currentselection--;
             PlayerPrefs.SetInt("EGGSecildi", 0);
             timerselect = 0;
-            var oldColortext = EGGMerm.color;
-            oldColortext = FalseRenk;
-            EGGMerm.color = oldColortext;
+            EGGMerm.color = FalseRenk;
         }
     }
     public void ELEKTRKSec()
@@ -681,9 +601,7 @@ public class WeaponSelection : MonoBehaviour
             timerselect = 0;
             ResimFixer();
             currentselection++;
-            var oldColortext = ELEKTRKMerm.color;
-            oldColortext = TrueRenk;
-            ELEKTRKMerm.color = oldColortext;
+            ELEKTRKMerm.color = TrueRenk;
             ElektrikGun.SetActive(true);
         }
         if (PlayerPrefs.GetInt("ELEKTRKSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
@@ -695,9 +613,7 @@ public class WeaponSelection : MonoBehaviour
             currentselection--;
             PlayerPrefs.SetInt("ELEKTRKSecildi", 0);
             timerselect = 0;
-            var oldColortext = ELEKTRKMerm.color;
-            oldColortext = FalseRenk;
-            ELEKTRKMerm.color = oldColortext;
+            ELEKTRKMerm.color = FalseRenk;
         }
     }
     public void GUDUMSec()
@@ -712,9 +628,7 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("GUDUMSecildi", 1);
             timerselect = 0;
             currentselection++;
-            var oldColortext = EGGMerm.color;
-            oldColortext = TrueRenk;
-            GUDUMMerm.color = oldColortext;
+            GUDUMMerm.color = TrueRenk;
             GudumGun.SetActive(true);
         }
         if (PlayerPrefs.GetInt("GUDUMSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
@@ -726,9 +640,7 @@ public class WeaponSelection : MonoBehaviour
             currentselection--;
             PlayerPrefs.SetInt("GUDUMSecildi", 0);
             timerselect = 0;
-            var oldColortext = GUDUMMerm.color;
-            oldColortext = FalseRenk;
-            GUDUMMerm.color = oldColortext;
+            GUDUMMerm.color = FalseRenk;
         }
     }
     public void LAVSec()
@@ -743,9 +655,7 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("LAVSecildi", 1);
             timerselect = 0;
             currentselection++;
-            var oldColortext = LAVMerm.color;
-            oldColortext = TrueRenk;
-            LAVMerm.color = oldColortext;
+            LAVMerm.color = TrueRenk;
             LavGun.SetActive(true);
         }
         if (PlayerPrefs.GetInt("LAVSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
@@ -758,9 +668,7 @@ public class WeaponSelection : MonoBehaviour
             currentselection--;
             PlayerPrefs.SetInt("LAVSecildi", 0);
             timerselect = 0;
-            var oldColortext = LAVMerm.color;
-            oldColortext = FalseRenk;
-            LAVMerm.color = oldColortext;
+            LAVMerm.color = FalseRenk;
         }
     }
     public void LGHTBOMBSec()
@@ -775,9 +683,7 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("LGHTBOMBSecildi", 1);
             timerselect = 0;
             currentselection++;
-            var oldColortext = LGHTBOMBMerm.color;
-            oldColortext = TrueRenk;
-            LGHTBOMBMerm.color = oldColortext;
+            LGHTBOMBMerm.color = TrueRenk;
             LightBomberGun.SetActive(true);
         }
         if (PlayerPrefs.GetInt("LGHTBOMBSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
@@ -789,9 +695,7 @@ public class WeaponSelection : MonoBehaviour
             currentselection--;
             PlayerPrefs.SetInt("LGHTBOMBSecildi", 0);
             timerselect = 0;
-            var oldColortext = LGHTBOMBMerm.color;
-            oldColortext = FalseRenk;
-            LGHTBOMBMerm.color = oldColortext;
+            LGHTBOMBMerm.color = FalseRenk;
         }
     }
     public void LGHTMNSec()
@@ -806,9 +710,7 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("LGHTMNSecildi", 1);
             timerselect = 0;
             currentselection++;
-            var oldColortext = LGHTMNMerm.color;
-            oldColortext = TrueRenk;
-            LGHTMNMerm.color = oldColortext;
+            LGHTMNMerm.color = TrueRenk;
             LightMiniGun.SetActive(true);
         }
         if (PlayerPrefs.GetInt("LGHTMNSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
@@ -820,9 +722,7 @@ public class WeaponSelection : MonoBehaviour
             currentselection--;
             PlayerPrefs.SetInt("LGHTMNSecildi", 0);
             timerselect = 0;
-            var oldColortext = LGHTMNMerm.color;
-            oldColortext = FalseRenk;
-            LGHTMNMerm.color = oldColortext;
+            LGHTMNMerm.color = FalseRenk;
         }
     }
     public void POMPSec()
@@ -837,9 +737,7 @@ public class WeaponSelection : MonoBehaviour
             PlayerPrefs.SetInt("POMPSecildi", 1);
             timerselect = 0;
             currentselection++;
-            var oldColortext = POMPMerm.color;
-            oldColortext = TrueRenk;
-            POMPMerm.color = oldColortext;
+            POMPMerm.color = TrueRenk;
             PompGun.SetActive(true);
         }
         if (PlayerPrefs.GetInt("POMPSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
@@ -851,9 +749,7 @@ public class WeaponSelection : MonoBehaviour
             currentselection--;
             PlayerPrefs.SetInt("POMPSecildi", 0);
             timerselect = 0;
-            var oldColortext = POMPMerm.color;
-            oldColortext = FalseRenk;
-            POMPMerm.color = oldColortext;
+            POMPMerm.color = FalseRenk;
         }
     }
 }
