@@ -94,7 +94,7 @@ public class GameManager : Singleton<GameManager>
 
 	 GameWin = true;
 	 PlayerPrefs.SetInt(SimdikiLevelismi +"Done",1);
-	if (currentHealth == 20 && !hasarsizSayildi)
+	if (currentHealth == startingHealth && !hasarsizSayildi)
 	{
 	 hasarsizSayildi = true;
 	 Achivements.WithOutDamage = PlayerPrefs.GetInt("ekWithOutDamage");

@@ -229,7 +229,7 @@ public class WeaponSelection : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-            if (currentselection == 3 && currentselectionTower ==2)
+            if (currentselection == Maxselection && currentselectionTower == MaxselectionTower)
             {
                 Goahead.interactable = true;
             }
@@ -462,7 +462,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void EyeTowerSec()
     {
-        if (PlayerPrefs.GetInt("EyeTowerSecildi") == 0 && timerselect > 0.2f&&currentselectionTower<=2)
+        if (PlayerPrefs.GetInt("EyeTowerSecildi") == 0 && timerselect > 0.2f&&currentselectionTower<=MaxselectionTower)
         {
             var oldColorsEyeTurret = EYETURRET.colors;
             oldColorsEyeTurret.highlightedColor = TrueRenk;
@@ -473,7 +473,7 @@ public class WeaponSelection : MonoBehaviour
             currentselectionTower++;
             EYETURRETHealth.color = TrueRenk;
         }
-        if (PlayerPrefs.GetInt("EyeTowerSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= 2)
+        if (PlayerPrefs.GetInt("EyeTowerSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= MaxselectionTower)
         {
             var oldColorsEyeTurret = EYETURRET.colors;
             oldColorsEyeTurret.highlightedColor = FalseRenk;
@@ -487,7 +487,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void BarikatSec()
     {
-        if (PlayerPrefs.GetInt("BARKATSecildi") == 0 && timerselect > 0.2f && currentselectionTower <= 2)
+        if (PlayerPrefs.GetInt("BARKATSecildi") == 0 && timerselect > 0.2f && currentselectionTower <= MaxselectionTower)
         {
             var oldColorsBARKAT = BARKAT.colors;
             oldColorsBARKAT.highlightedColor = TrueRenk;
@@ -498,7 +498,7 @@ public class WeaponSelection : MonoBehaviour
             currentselectionTower++;
             BARKATHealth.color = TrueRenk;
         }
-        if (PlayerPrefs.GetInt("BARKATSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= 2)
+        if (PlayerPrefs.GetInt("BARKATSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= MaxselectionTower)
         {
             var oldColorsBARKAT = BARKAT.colors;
             oldColorsBARKAT.highlightedColor = FalseRenk;
@@ -512,7 +512,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void MonsterTowerSec()
     {
-        if (PlayerPrefs.GetInt("MonsterTowerSecildi") == 0 && timerselect > 0.2f && currentselectionTower <= 2)
+        if (PlayerPrefs.GetInt("MonsterTowerSecildi") == 0 && timerselect > 0.2f && currentselectionTower <= MaxselectionTower)
         {
             var oldColorsMONSTERTOWER = MONSTERTOWER.colors;
             oldColorsMONSTERTOWER.highlightedColor = TrueRenk;
@@ -523,7 +523,7 @@ public class WeaponSelection : MonoBehaviour
             currentselectionTower++;
             MONSTERTOWERHealth.color = TrueRenk;
         }
-        if (PlayerPrefs.GetInt("MonsterTowerSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= 2)
+        if (PlayerPrefs.GetInt("MonsterTowerSecildi") == 1 && timerselect > 0.2f && currentselectionTower <= MaxselectionTower)
         {
             var oldColorsMONSTERTOWER = MONSTERTOWER.colors;
             oldColorsMONSTERTOWER.highlightedColor = FalseRenk;
@@ -537,7 +537,7 @@ public class WeaponSelection : MonoBehaviour
     }
         public void AR15Sec()
     {
-        if (PlayerPrefs.GetInt("AR15Secildi") == 0 && timerselect > 0.2f&&currentselection<=3)
+        if (PlayerPrefs.GetInt("AR15Secildi") == 0 && timerselect > 0.2f&&currentselection<=Maxselection)
         {
             var oldColorsAR15 = AR15.colors;
             oldColorsAR15.highlightedColor = TrueRenk;
@@ -550,7 +550,7 @@ public class WeaponSelection : MonoBehaviour
             AR15Merm.color = TrueRenk;
             BasicGun.SetActive(true);
         }
-        if (PlayerPrefs.GetInt("AR15Secildi") == 1 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("AR15Secildi") == 1 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsAR15 = AR15.colors;
             oldColorsAR15.highlightedColor = FalseRenk;
@@ -564,7 +564,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void EGGSec()
     {
-        if (PlayerPrefs.GetInt("EGGSecildi") == 0 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("EGGSecildi") == 0 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsEGG = EGG.colors;
             oldColorsEGG.highlightedColor = TrueRenk;
@@ -577,7 +577,7 @@ public class WeaponSelection : MonoBehaviour
             EGGMerm.color = TrueRenk;
             BombGun.SetActive(true);
         }
-        if (PlayerPrefs.GetInt("EGGSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("EGGSecildi") == 1 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsEGG = EGG.colors;
             oldColorsEGG.highlightedColor = FalseRenk;
@@ -591,7 +591,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void ELEKTRKSec()
     {
-        if (PlayerPrefs.GetInt("ELEKTRKSecildi") == 0 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("ELEKTRKSecildi") == 0 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsELEKTRK = ELEKTRK.colors;
             oldColorsELEKTRK.highlightedColor = TrueRenk;
@@ -604,7 +604,7 @@ public class WeaponSelection : MonoBehaviour
             ELEKTRKMerm.color = TrueRenk;
             ElektrikGun.SetActive(true);
         }
-        if (PlayerPrefs.GetInt("ELEKTRKSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("ELEKTRKSecildi") == 1 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsELEKTRK = ELEKTRK.colors;
             oldColorsELEKTRK.highlightedColor = FalseRenk;
@@ -618,7 +618,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void GUDUMSec()
     {
-        if (PlayerPrefs.GetInt("GUDUMSecildi") == 0 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("GUDUMSecildi") == 0 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsGUDUM = GUDUM.colors;
             oldColorsGUDUM.highlightedColor = TrueRenk;
@@ -631,7 +631,7 @@ public class WeaponSelection : MonoBehaviour
             GUDUMMerm.color = TrueRenk;
             GudumGun.SetActive(true);
         }
-        if (PlayerPrefs.GetInt("GUDUMSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("GUDUMSecildi") == 1 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsGUDUM = GUDUM.colors;
             oldColorsGUDUM.highlightedColor = FalseRenk;
@@ -645,7 +645,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void LAVSec()
     {
-        if (PlayerPrefs.GetInt("LAVSecildi") == 0 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("LAVSecildi") == 0 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsLAV = LAV.colors;
             oldColorsLAV.highlightedColor = TrueRenk;
@@ -658,7 +658,7 @@ public class WeaponSelection : MonoBehaviour
             LAVMerm.color = TrueRenk;
             LavGun.SetActive(true);
         }
-        if (PlayerPrefs.GetInt("LAVSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("LAVSecildi") == 1 && timerselect > 0.2f && currentselection <= Maxselection)
         {
 
             var oldColorsLAV = LAV.colors;
@@ -673,7 +673,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void LGHTBOMBSec()
     {
-        if (PlayerPrefs.GetInt("LGHTBOMBSecildi") == 0 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("LGHTBOMBSecildi") == 0 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsLGHTBOMB = LGHTBOMB.colors;
             oldColorsLGHTBOMB.highlightedColor = TrueRenk;
@@ -686,7 +686,7 @@ public class WeaponSelection : MonoBehaviour
             LGHTBOMBMerm.color = TrueRenk;
             LightBomberGun.SetActive(true);
         }
-        if (PlayerPrefs.GetInt("LGHTBOMBSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("LGHTBOMBSecildi") == 1 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsLGHTBOMB = LGHTBOMB.colors;
             oldColorsLGHTBOMB.highlightedColor = FalseRenk;
@@ -700,7 +700,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void LGHTMNSec()
     {
-        if (PlayerPrefs.GetInt("LGHTMNSecildi") == 0 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("LGHTMNSecildi") == 0 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsLGHTMN = LGHTMN.colors;
             oldColorsLGHTMN.highlightedColor = TrueRenk;
@@ -713,7 +713,7 @@ public class WeaponSelection : MonoBehaviour
             LGHTMNMerm.color = TrueRenk;
             LightMiniGun.SetActive(true);
         }
-        if (PlayerPrefs.GetInt("LGHTMNSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("LGHTMNSecildi") == 1 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsLGHTMN = LGHTMN.colors;
             oldColorsLGHTMN.highlightedColor = FalseRenk;
@@ -727,7 +727,7 @@ public class WeaponSelection : MonoBehaviour
     }
     public void POMPSec()
     {
-        if (PlayerPrefs.GetInt("POMPSecildi") == 0 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("POMPSecildi") == 0 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsPOMP = POMP.colors;
             oldColorsPOMP.highlightedColor = TrueRenk;
@@ -740,7 +740,7 @@ public class WeaponSelection : MonoBehaviour
             POMPMerm.color = TrueRenk;
             PompGun.SetActive(true);
         }
-        if (PlayerPrefs.GetInt("POMPSecildi") == 1 && timerselect > 0.2f && currentselection <= 3)
+        if (PlayerPrefs.GetInt("POMPSecildi") == 1 && timerselect > 0.2f && currentselection <= Maxselection)
         {
             var oldColorsPOMP = POMP.colors;
             oldColorsPOMP.highlightedColor = FalseRenk;
