@@ -96,15 +96,15 @@ public class EnemyHand : MonoBehaviour {
      if (Fixlendim == false)
         {
             
-			float Melee1 = (18f) * Singleton<GameManager>.Instance.DusmanHizi * Time.deltaTime;
-			transform.position = Vector3.MoveTowards(transform.position, AnaTower.transform.position, Melee1);
+			float _speed = 18f * Singleton<GameManager>.Instance.DusmanHizi * Time.deltaTime;
+			transform.position = Vector3.MoveTowards(transform.position, AnaTower.transform.position, _speed);
         }
 
 		 if (Goback == true)
         {
 			_anim.SetBool("Attack", false);
-			float Melee2 = (88f) * Singleton<GameManager>.Instance.DusmanHizi * Time.deltaTime;
-		   transform.position = Vector3.MoveTowards(transform.position, geldiginyer, Melee2);
+			float _backSpeed = 88f * Singleton<GameManager>.Instance.DusmanHizi * Time.deltaTime;
+		   transform.position = Vector3.MoveTowards(transform.position, geldiginyer, _backSpeed);
 
 			StartCoroutine(DeathFixer());
 		
