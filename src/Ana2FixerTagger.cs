@@ -19,8 +19,8 @@ public class Ana2FixerTagger : MonoBehaviour
     {
         timer += Time.deltaTime;
         timer2 += Time.deltaTime;
-        float i = _manager.currentHealth * 0.1f;
-        FirePivot.transform.localScale = new Vector3(i, i, i);
+        float newscale = _manager.currentHealth * 0.1f;
+        FirePivot.transform.localScale = new Vector3(newscale, newscale, newscale);
         if(timer>0.1f)
         {
             mother2.tag = "AnaTower";

@@ -118,8 +118,8 @@ public class GameManager : Singleton<GameManager>
      }
      
      
-     float monniki = currentHealth * 0.1f;
-     FirePivot.transform.localScale = new Vector3 (monniki,monniki,monniki);
+     float newscale = currentHealth * 0.1f;
+     FirePivot.transform.localScale = new Vector3 (newscale,newscale,newscale);
      
     }
 
