@@ -82,8 +82,8 @@ public class TotalScore : MonoBehaviour
             Statics.Paramiz = PlayerPrefs.GetInt("TotalParamiz") + RedKacver;
             PlayerPrefs.SetInt("TotalParamiz", Statics.Paramiz);
             kazanildi = true;
-            int a = RedKacver + PlayerPrefs.GetInt("EkTotalParamiz");
-            PlayerPrefs.SetInt("EkTotalParamiz", a);
+            int Exppara = RedKacver + PlayerPrefs.GetInt("EkTotalParamiz");
+            PlayerPrefs.SetInt("EkTotalParamiz", Exppara);
 
             if (PlayerPrefs.GetInt("EkTotalParamiz") > 500 && PlayerPrefs.GetInt("EkTotalParamizBool") == 0)
             {
